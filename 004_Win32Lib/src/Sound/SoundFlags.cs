@@ -1,0 +1,24 @@
+namespace Win32Lib.Sound
+{
+    using System;
+
+    /// <summary>
+    /// The winmm SND_* flags passed to PlaySound.
+    /// </summary>
+    [Flags]
+    public enum SoundFlags
+    {
+        SND_SYNC        = 0x0000,
+        SND_ASYNC       = 0x0001,
+        SND_NODEFAULT   = 0x0002,
+        SND_MEMORY      = 0x0004,
+        SND_LOOP        = 0x0008,
+        SND_NOSTOP      = 0x0010,
+        SND_PURGE       = 0x0040,
+        SND_APPLICATION = 0x0080,
+        SND_NOWAIT      = 0x00002000,
+        SND_ALIAS       = 0x00010000,
+        SND_FILENAME    = 0x00020000,
+        SND_RESOURCE    = 0x00040004
+    }
+}
