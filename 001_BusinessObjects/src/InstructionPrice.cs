@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using DBConnectLayer;
+using PriceDataSetTableAdapters = DBConnectLayer.PriceDataSetTableAdapters;
 
 namespace BusinessObjects
 {

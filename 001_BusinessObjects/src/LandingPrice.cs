@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 
 using DBConnectLayer;
+using PriceDataSetTableAdapters = DBConnectLayer.PriceDataSetTableAdapters;
 
 namespace BusinessObjects
 {

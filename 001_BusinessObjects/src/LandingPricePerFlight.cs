@@ -1,6 +1,7 @@
 using System;
 
 using DBConnectLayer;
+using LogbookDataSetTableAdapters = DBConnectLayer.LogbookDataSetTableAdapters;
 
 namespace BusinessObjects
 {

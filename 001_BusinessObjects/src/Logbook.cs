@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using DBConnectLayer;
+using LogbookDataSetTableAdapters = DBConnectLayer.LogbookDataSetTableAdapters;
 
 namespace BusinessObjects
 {
@@ -244,7 +245,7 @@ namespace BusinessObjects
         }
             
         /// <summary>
-        /// Returns null when no page has space. The row is moved from the query table into
+        /// Returns null when no page has space. The row is copied from the query table into
         /// _pagesTable, since a DataRow can belong to only one table; a page already loaded is
         /// reused instead of being added twice.
         /// </summary>
@@ -265,9 +266,8 @@ namespace BusinessObjects
             LogbookPage page = null;
             if (_pagesTable.FindByLogbookPageID(table[0].LogbookPageID) == null)
             {
-                LogbookDataSet.LogbookPagesRow row = table[0];
-                table.RemoveLogbookPagesRow(row);
-                _pagesTable.AddLogbookPagesRow(row);
+                _pagesTable.ImportRow(table[0]);
+                LogbookDataSet.LogbookPagesRow row = _pagesTable.FindByLogbookPageID(table[0].LogbookPageID);
 
                 page = new LogbookPage(row, LogbookType);
                 Pages.Add(page);

@@ -23,7 +23,7 @@ namespace DBConnectLayer.LogbookDataSetTableAdapters
 			"SingleEngineTime", "MultiEngineTime", "MultiPilotTime", "TotalTimeOfFlight", "PICName",
 			"LandingsDay", "LandingsNight", "NightTime", "IFRTime", "PICTime", "CopiTime", "DualTime",
 			"InstructorTime", "Remark", "AircraftPriceID", "InstructionPriceID", "IsRemarkOnly",
-			"InstructionTimeStart", "InstructionTimeEnd", "IsPaid"
+			"InstructionTimeStart", "InstructionTimeEnd", "IsPaid", "LogbookName", "PageIndex", "LogbookType"
 		};
 
 		private SqlDataAdapter _adapter;
