@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Nolme.WinForms;
 using UIComponents;
 using BusinessObjects;
-using BusinessObjects.LogbookManager;
 using DBConnectLayer;
 using Resources = UserInterface.Properties.Resources;
 using CustomControls;

@@ -98,11 +98,11 @@ namespace UserInterface
             // Select the right charts type
             switch (group)
             {
-                case ChartType.Groups.Columns: 
+                case ChartType.Groups.VerticalColumn: 
                     chartsLabel.Text = "Column Charts";
                     break;
 
-                case ChartType.Groups.Pies:
+                case ChartType.Groups.Pie:
                     chartsLabel.Text = "Pie Charts";
                     break;
 
@@ -130,16 +130,16 @@ namespace UserInterface
                 // Each filter is enabled only for the chart types that use it. Validate ignores
                 // the disabled ones.
                 aircraftTypeComboBox.Enabled =
-                    chartType.Type == ChartType.Types.AircraftFlightsTotal ||
-                    chartType.Type == ChartType.Types.AircraftFlightsPIC ||
-                    chartType.Type == ChartType.Types.AircraftFlightsCoPilot;
+                    chartType.Type == ChartType.Types.DayNight ||
+                    chartType.Type == ChartType.Types.VFRIFR ||
+                    chartType.Type == ChartType.Types.PilotFunction;
 
                 conditionFunctionComboBox.Enabled =
-                    chartType.Type == ChartType.Types.FlightsPerOperationalConditionOrFunction;
+                    chartType.Type == ChartType.Types.ConditionsAndFunctionsPerAircraftType;
 
                 landingsComboBox.Enabled =
-                    chartType.Type == ChartType.Types.FlightsPerLandingTake ||
-                    chartType.Type == ChartType.Types.FlightsPerLandingLand;
+                    chartType.Type == ChartType.Types.LandingsPerAircraftType ||
+                    chartType.Type == ChartType.Types.LandingsPerPilotFunction;
             }
 
             // Runs again because enabling or disabling a filter changes which checks apply.
@@ -259,9 +259,9 @@ namespace UserInterface
                     switch (chartType.Type)
                     {
                         // Pie type with period parameters
-                        case ChartType.Types.AircraftFlightsPIC:
-                        case ChartType.Types.AircraftFlightsCoPilot:
-                        case ChartType.Types.AircraftFlightsTotal:
+                        case ChartType.Types.VFRIFR:
+                        case ChartType.Types.PilotFunction:
+                        case ChartType.Types.DayNight:
                         {
                             AddFlightsPeriodParameter(labels);
                             AddAircraftTypeParameter(labels);
@@ -277,8 +277,8 @@ namespace UserInterface
                         }
 
                         // Pie type with period parameters
-                        case ChartType.Types.FlightsTimePIC:
-                        case ChartType.Types.FlightsTimeCoPilot:
+                        case ChartType.Types.SingleMultiEngine:
+                        case ChartType.Types.SingleMultiPilot:
                         {
                             AddFlightsPeriodParameter(labels);
 
@@ -291,7 +291,7 @@ namespace UserInterface
                         }
 
                         // Pie type with period and condition/function parameters
-                        case ChartType.Types.FlightsPerOperationalConditionOrFunction:
+                        case ChartType.Types.ConditionsAndFunctionsPerAircraftType:
                         {
                             AddFlightsPeriodParameter(labels);
                             AddConditionAndFunctionParameter(labels);
@@ -305,8 +305,8 @@ namespace UserInterface
                         }
 
                         // Pie type with period and landings parameters
-                        case ChartType.Types.FlightsPerLandingTake:
-                        case ChartType.Types.FlightsPerLandingLand:
+                        case ChartType.Types.LandingsPerAircraftType:
+                        case ChartType.Types.LandingsPerPilotFunction:
                         {
                             AddFlightsPeriodParameter(labels);
                             AddLandingsTypeParameter(labels);
@@ -320,7 +320,7 @@ namespace UserInterface
                         }
 
                         // Pie type with period parameters
-                        case ChartType.Types.CostOfFlights:
+                        case ChartType.Types.Price:
                         {
                             AddFlightsPeriodParameter(labels);
 
@@ -334,8 +334,8 @@ namespace UserInterface
 
                         // Column type with period parameters
                         // Averages
-                        case ChartType.Types.AverageTimeOfFlightPIC:
-                        case ChartType.Types.AverageTimeOfFlightCoPilot:
+                        case ChartType.Types.UnpaidPricePerAircraft:
+                        case ChartType.Types.PricePaidUnpaid:
                         {
                             AddFlightsPeriodParameter(labels);
 
@@ -349,7 +349,7 @@ namespace UserInterface
 
                         // Column type with period parameters
                         // Sums (number)
-                        case ChartType.Types.NumberOfFlightsTotal:
+                        case ChartType.Types.Landings:
                         {
                             AddFlightsPeriodParameter(labels);
 
@@ -363,9 +363,9 @@ namespace UserInterface
 
                         // Column type with period parameters
                         // Sums (time)
-                        case ChartType.Types.TimeOfFlightTotal:
-                        case ChartType.Types.TimeOfFlightPIC:
-                        case ChartType.Types.TimeOfFlightCoPilot:
+                        case ChartType.Types.FlightTimeInfo:
+                        case ChartType.Types.OperationalConditions:
+                        case ChartType.Types.PICTime:
                         {
                             AddFlightsPeriodParameter(labels);
 
@@ -977,7 +977,7 @@ namespace UserInterface
             // Show the right charts
             switch (group)
             {
-                case ChartType.Groups.Columns:
+                case ChartType.Groups.VerticalColumn:
                 {
                     // The column chart starts hidden and only becomes visible once
                     // UpdateColumnChart receives data.
@@ -987,7 +987,7 @@ namespace UserInterface
                     break;
                 }
 
-                case ChartType.Groups.Pies:
+                case ChartType.Groups.Pie:
                 {
                     columnChartControl.Visible = false;
                     columnChartLegend.Visible = false;
@@ -1128,7 +1128,7 @@ namespace UserInterface
                         Rectangle chartRect = new Rectangle(e.MarginBounds.X, e.MarginBounds.Y + y, e.MarginBounds.Width,
                             e.MarginBounds.Width * pieChartControl.Height / pieChartControl.Width);
 
-                        if (_currentChartType.Group == ChartType.Groups.Columns)
+                        if (_currentChartType.Group == ChartType.Groups.VerticalColumn)
                         {
                             Rectangle chartColumnRect = chartRect;
                             // The width is split between the columns and the legend in proportion
@@ -1143,7 +1143,7 @@ namespace UserInterface
                             columnChartControl.DoDraw(e.Graphics, chartColumnRect);
                             columnChartLegend.DoDraw(e.Graphics, chartLegendRect);
                         }
-                        else if (_currentChartType.Group == ChartType.Groups.Pies)
+                        else if (_currentChartType.Group == ChartType.Groups.Pie)
                         {
                             pieChartControl.DoDraw(e.Graphics, chartRect);
                         }

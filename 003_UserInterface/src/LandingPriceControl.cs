@@ -200,7 +200,7 @@ namespace UserInterface
 
     private void OnNewPriceButtonClick(object sender, EventArgs e)
     {
-      AddNewObjectForm.AddNewObject(BusinessObjects.ObjectType.Price, this, PriceCreatedCallback, null);
+      AddNewObjectForm.AddNewObject(BusinessObjects.ObjectType.LandingPrice, this, PriceCreatedCallback, null);
     }
   }
 }

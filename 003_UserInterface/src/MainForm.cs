@@ -289,6 +289,7 @@ namespace UserInterface
             {
                 newControlInCenter = welcomePictureBox;
                 welcomeImageChangeTimer.Enabled = true;
+                tasksPanel.Mode = ObjectDiv.Modes.Disabled;
             }
 
             // Handlers from the previous panel are removed first, so task links do not reach a

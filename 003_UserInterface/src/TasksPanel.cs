@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using UIComponents;
-using Win32;
 using UserInterface.ObjectPanels;
 
 namespace UserInterface

@@ -641,7 +641,7 @@ namespace UserInterface.JAA_BAZL_Logbook
             _totalPagesLabelInitialText = totalPagesLabel.Text;
 
             // Only allow digits to be typed
-            Win32.AddWindowStyle(pageNumericUpDown , Win32.EditStyles.NUMBER);
+            Win32.AddWindowStyle(pageNumericUpDown , Win32.EditStyles.ES_NUMBER);
 
             // Keep flight controls sequence as same as on the page
             _flightControls.Add(flight0Control);
@@ -1178,7 +1178,7 @@ namespace UserInterface.JAA_BAZL_Logbook
             if (flightEntryControl != null)
             {
                 AttachmentsForm attachmentsForm = new AttachmentsForm();
-                attachmentsForm.SetObjectAndType(Attachment.Types.LogbookEntry, flightEntryControl.Flight);
+                attachmentsForm.SetObjectAndType(Attachment.Types.Flight, flightEntryControl.Flight);
                 attachmentsForm.ShowDialog(this);
             }
         }

@@ -248,14 +248,14 @@ namespace UserInterface.JAA_BAZL_Logbook
         /// </summary>
         private void OnClick(object sender, EventArgs e)
         {
-            // Inside a FlightEntryControl the drop-down opens only in Entering mode; with any
+            // Inside a FlightEntryControl the drop-down opens only in Normal mode; with any
             // other parent it always opens unless ReadOnly.
             if (!this._readOnly)
             {
                 FlightEntryControl flightEntryControl = this.Parent as FlightEntryControl;
 
                 if (flightEntryControl == null ||
-                    flightEntryControl.Mode == FlightEntryControl.Modes.Entering)
+                    flightEntryControl.Mode == FlightEntryControl.Modes.Normal)
 					{
 						this.comboBox.Visible = true;
 						// A click on the label drops the list open; focus reaching the control

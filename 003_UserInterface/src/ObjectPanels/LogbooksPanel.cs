@@ -31,7 +31,7 @@ namespace UserInterface.ObjectPanels
         {
             this.buttonsPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.objectTypeNameLabel = new System.Windows.Forms.Label();
-            this.logbookButtonsManager = new UserInterface.ObjectPanels.LogbookButtonsManager();
+            this.logbookButtonsManager = new LogbookButtonsManager();
             this.SuspendLayout();
             // 
             // buttonsPanel

@@ -10,7 +10,7 @@ namespace UserInterface.ObjectPanels
     public class ObjectPanel : UserControl, IEditingControl, IPanel
     {
         private BusinessObjects.BusinessObject _attachmentsObject = null;
-        private BusinessObjects.Attachment.Types? _attachmentsType = BusinessObjects.Attachment.Types.Unknown;
+        private BusinessObjects.Attachment.Types? _attachmentsType = null;
 
         /// <summary> 
         /// Required designer variable.
@@ -303,7 +303,7 @@ namespace UserInterface.ObjectPanels
 
             switch (objectType)
             {
-                case BusinessObjects.ObjectType.AircraftTypes:
+                case BusinessObjects.ObjectType.AircraftType:
                     name = "Aircraft Types";
                     if (retrieveObjects)
                     {
@@ -348,7 +348,7 @@ namespace UserInterface.ObjectPanels
                     _objType = typeof(BusinessObjects.LandingPrice);
                     _objDivType = typeof(LandingPriceDiv);
                     break;
-                case BusinessObjects.ObjectType.Airports:
+                case BusinessObjects.ObjectType.Airport:
                     name = "Airports";
                     if (retrieveObjects)
                     {
@@ -366,7 +366,7 @@ namespace UserInterface.ObjectPanels
                     _objType = typeof(BusinessObjects.Logbook);
                     _objDivType = typeof(LogbookDiv);
                     break;
-                case BusinessObjects.ObjectType.Attachments:
+                case BusinessObjects.ObjectType.Attachment:
                     name = "Attachments";
                     if (!_attachmentsType.HasValue || _attachmentsObject == null)
                     {
