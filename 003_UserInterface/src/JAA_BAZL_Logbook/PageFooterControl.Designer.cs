@@ -540,8 +540,6 @@ namespace UserInterface.JAA_BAZL_Logbook
             // 
             // PageFooterControl
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.landingsNightTotalControl);
             this.Controls.Add(this.landingsDayTotalControl);
             this.Controls.Add(this.landingsNightPreviousPagesControl);
