@@ -1796,7 +1796,7 @@ namespace UserInterface
             this.xpPanel14.PanelGradient.End = System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(223)))), ((int)(((byte)(247)))));
             this.xpPanel14.PanelGradient.Start = System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(223)))), ((int)(((byte)(247)))));
             this.xpPanel14.PanelGradientMode = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
-            this.xpPanel14.Size = new System.Drawing.Size(500, 115);
+            this.xpPanel14.Size = new System.Drawing.Size(536, 115);
             this.xpPanel14.TabIndex = 0;
             this.xpPanel14.TextColors.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(33)))), ((int)(((byte)(93)))), ((int)(((byte)(198)))));
             this.xpPanel14.TextHighlightColors.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(66)))), ((int)(((byte)(142)))), ((int)(((byte)(255)))));
@@ -1817,7 +1817,7 @@ namespace UserInterface
             this.outlookGroupBox21.Location = new System.Drawing.Point(5, 30);
             this.outlookGroupBox21.Name = "outlookGroupBox21";
             this.outlookGroupBox21.Padding = new System.Windows.Forms.Padding(4, 22, 4, 4);
-            this.outlookGroupBox21.Size = new System.Drawing.Size(490, 77);
+            this.outlookGroupBox21.Size = new System.Drawing.Size(526, 77);
             this.outlookGroupBox21.TabIndex = 0;
             this.outlookGroupBox21.Text = "Landings";
             // 
