@@ -14,6 +14,7 @@ NEWS_PORT=8731      # the news stand-in; App.config's NewsService.NewsSoap endpo
 PG_CONN="Host=127.0.0.1;Port=5432;Username=$DB_USER;Password=$DB_PASSWORD;Database=$DB_NAME"
 STARTED_PIDS=()
 PG_STARTED=0
+CUPS_STARTED=0
 
 install_missing() {
   local need=()
@@ -21,6 +22,7 @@ install_missing() {
   command -v xvfb-run >/dev/null || need+=(xvfb)
   command -v xauth >/dev/null || need+=(xauth)
   [ -x /usr/lib/postgresql/15/bin/postgres ] || need+=(postgresql)
+  command -v cupsd >/dev/null || need+=(cups printer-driver-cups-pdf)
   if [ ${#need[@]} -gt 0 ]; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
@@ -39,6 +41,18 @@ start_postgres() {
   if [ "$(su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname='$DB_NAME'\"")" != 1 ]; then
     su postgres -c "psql -qc \"CREATE DATABASE $DB_NAME OWNER $DB_USER\""
   fi
+}
+
+# Mono prints (and previews) only through a CUPS printer that exists before the program starts:
+# a PDF printer, its files in $HOME/PDF.
+start_cups() {
+  if ! lpstat -r 2>/dev/null | grep -q "is running"; then
+    /usr/sbin/cupsd
+    CUPS_STARTED=1
+  fi
+  for _ in $(seq 1 50); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.2; done
+  lpstat -v PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E
+  lpadmin -d PDF
 }
 
 build() {
@@ -75,6 +89,7 @@ stop_started() {
     [ -n "$pid" ] && kill "$pid" 2>/dev/null || true
   done
   if [ "$PG_STARTED" = 1 ]; then pg_ctlcluster 15 main stop || true; fi
+  if [ "$CUPS_STARTED" = 1 ]; then pkill -x cupsd || true; fi
 }
 trap stop_started EXIT
 
@@ -82,6 +97,7 @@ case "${1:-}" in
   test)
     install_missing
     start_postgres
+    start_cups
     build
     start_sql_standin
     if [ -f tests/Tests.csproj ]; then
@@ -91,6 +107,7 @@ case "${1:-}" in
   start)
     install_missing
     start_postgres
+    start_cups
     build
     start_sql_standin
     start_news_standin

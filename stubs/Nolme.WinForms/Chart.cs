@@ -160,13 +160,17 @@ namespace Nolme.WinForms
             get { return Math.Max(1, _chartDescription.ColumnsPerGroup); }
         }
 
+        /// <summary>
+        /// The height of an accumulated group: its first column (the whole) or the sum of the
+        /// others (its parts), whichever is larger.
+        /// </summary>
         private decimal GroupTotal(int group)
         {
             decimal total = 0;
             int perGroup = ColumnsPerGroup;
-            for (int i = group * perGroup; i < Math.Min(_chartDescription.Columns.Count, (group + 1) * perGroup); i++)
+            for (int i = group * perGroup + 1; i < Math.Min(_chartDescription.Columns.Count, (group + 1) * perGroup); i++)
                 total += _chartDescription.Columns[i].Value;
-            return total;
+            return group * perGroup < _chartDescription.Columns.Count ? Math.Max(_chartDescription.Columns[group * perGroup].Value, total) : total;
         }
 
         private static decimal RoundUp(decimal value)
@@ -291,12 +295,13 @@ namespace Nolme.WinForms
                                 groupTitle = column.Title;
                         }
 
-                        baseValue = to;
+                        // The parts stack from the base again, in front of the whole
+                        baseValue = inGroup == 0 ? from : to;
                     }
 
                     if (stacked)
                     {
-                        float y = ValueToY(plot, min, max, baseValue);
+                        float y = ValueToY(plot, min, max, Math.Min(max, GroupTotal(group)));
                         RectangleF textBounds = new RectangleF(x - 10, y - 2 * d.ColumnFont.Height - 2, slotWidth + 20, 2 * d.ColumnFont.Height);
                         g.DrawString(GroupTotal(group).ToString(d.ColumnTextFormat), d.ColumnFont, textBrush, textBounds, centred);
                         if (groupTitle != null)

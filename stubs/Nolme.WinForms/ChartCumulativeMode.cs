@@ -9,7 +9,8 @@ namespace Nolme.WinForms
     {
         /// <summary>Side by side, each column from the axis base.</summary>
         Cumulative,
-        /// <summary>Stacked into one column, each value on top of the previous ones.</summary>
+        /// <summary>In one column: the first value (the whole) from the axis base, the others (its
+        /// parts) stacked on one another from the base, in front of it.</summary>
         Accumulation
     }
 }
