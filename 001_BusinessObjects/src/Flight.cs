@@ -1147,10 +1147,10 @@ namespace BusinessObjects
 		public void Clear()
 		{
 			// Only columns that allow DBNull are reset. Columns that disallow it keep their
-			// values.
+			// values, and so does the flight's place on its page.
 			foreach (DataColumn col in _row.Table.Columns)
 			{
-				if (col.AllowDBNull)
+				if (col.AllowDBNull && col.ColumnName != "IndexOnPage")
 				{
 					_row[col] = DBNull.Value;
 				}

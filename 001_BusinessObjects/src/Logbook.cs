@@ -321,10 +321,12 @@ namespace BusinessObjects
                 if (!page.IsEmpty)
                     break;
 
+                // The number is read before Delete, after which the page's row can no longer be read.
+                string pageNumber = page.PageNumberForUI;
                 if (page.Delete())
-                    this.OnStatusChanged(String.Format("Page {0} deleted", Pages[i].PageNumberForUI));
+                    this.OnStatusChanged(String.Format("Page {0} deleted", pageNumber));
                 else
-                    this.OnStatusChanged(String.Format("Warning: page {0} could not be deleted", Pages[i].PageNumberForUI), true);
+                    this.OnStatusChanged(String.Format("Warning: page {0} could not be deleted", pageNumber), true);
             }
         }
 

@@ -915,6 +915,7 @@ namespace UserInterface.JAA_BAZL_Logbook
                 // The check state is toggled by hand because the item has no CheckOnClick.
                 remarkOnlyItem.Checked = !remarkOnlyItem.Checked;
                 flightEntryControl.SetFlightIsRemarkOnly(remarkOnlyItem.Checked);
+                OnFlightValueChanged(sender, e);
 
                 ShowStatus(string.Format("Flight {0} on page {1} converted to {2} mode", 
                                        flightEntryControl.Flight.IndexOnPage + 1,
@@ -930,6 +931,7 @@ namespace UserInterface.JAA_BAZL_Logbook
             if (flightEntryControl != null)
             {
                 flightEntryControl.ClearFlight(); 
+                OnFlightValueChanged(sender, e);
                 ShowStatus(string.Format("Flight {0} on page {1} cleared", 
                     flightEntryControl.Flight.IndexOnPage + 1,
                     _currentPage.PageNumberForUI), false);
@@ -1158,8 +1160,11 @@ namespace UserInterface.JAA_BAZL_Logbook
             }
 
             // Swap and move change stored data, possibly on another page, so the current page is
-            // reloaded from the database before it is redisplayed.
+            // reloaded from the database before it is redisplayed. Its "Page n loaded" would hide
+            // the outcome shown above, so the status is not updated for it.
+            _logbook.StatusChanged -= OnLogbookStatusChanged;
             _logbook.LoadPageFromDB(CurrentPage.PageIndex);
+            _logbook.StatusChanged += OnLogbookStatusChanged;
 
             UpdatePageInfo();
 
