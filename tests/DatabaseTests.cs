@@ -24,7 +24,10 @@ namespace Tests
 		[Fact]
 		public void UpdateDB_AtTheNextStart_FindsTheDatabaseUpToDateAndCountsTheStart()
 		{
-			DbAndAppInfo first = _fixture.Updater.DbAndAppInfo;
+			// Tests that show MainForm count starts too, so the count is taken right before.
+			DBUpdater before = new DBUpdater();
+			before.UpdateDB(null, new DoWorkEventArgs(null));
+			DbAndAppInfo first = before.DbAndAppInfo;
 			Assert.True(first.DbVersion >= new Version(1, 0, 0, 0));
 
 			DBUpdater next = new DBUpdater();

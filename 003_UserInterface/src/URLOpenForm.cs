@@ -15,11 +15,13 @@ namespace UserInterface
         }
 
         /// <summary>
-        /// Shows a web address or a local file path in the browser. The caller then shows the
-        /// form modally.
+        /// Shows a web address or a local file path in the browser, and the address in the title
+        /// (where no browser engine exists, as under Mono, the page stays blank). The caller then
+        /// shows the form modally.
         /// </summary>
         public void OpenFile(string url)
         {
+            Text = url;
             webBrowser.Navigate(url);
         }
 
