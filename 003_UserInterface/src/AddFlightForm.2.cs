@@ -501,8 +501,11 @@ namespace UserInterface
             {
                 GetFlightData();
                 // Saving goes through the flight's page, so the flight is written as part of that
-                // page.
-                _flight.Page.Save();
+                // page. A save that fails reports its error as one that throws.
+                if (!_flight.Page.Save())
+                {
+                    throw _flight.Page.LastError;
+                }
             }
             catch (Exception ex)
             {
