@@ -12,7 +12,7 @@ namespace UIComponents
     /// A panel with a caption bar (gradient, image, text and an expand/collapse glyph). A click on
     /// the caption, <see cref="TogglePanelState"/> or setting <see cref="PanelState"/> collapses
     /// the panel to its caption or expands it to its expanded height again; PanelStateChanging
-    /// (cancelable) is raised before and PanelStateChanged after.
+    /// (cancelable) is raised before and PanelStateChanged after, from the message loop.
     /// </summary>
     public class XPPanel : Panel
     {
@@ -128,7 +128,12 @@ namespace UIComponents
                 ResumeLayout(false);
 
                 Invalidate();
-                OnPanelStateChanged(EventArgs.Empty);
+                // As when an animated collapse ends, PanelStateChanged comes from the message loop
+                // once the setter has returned; a panel without a window raises it at once.
+                if (IsHandleCreated)
+                    BeginInvoke((MethodInvoker)delegate { OnPanelStateChanged(EventArgs.Empty); });
+                else
+                    OnPanelStateChanged(EventArgs.Empty);
             }
         }
 
