@@ -3,13 +3,13 @@ using System.Drawing;
 using System.Drawing.PieChart;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BusinessObjects;
 using BusinessObjects.MetaData;
 using Nolme.WinForms;
 using UserInterface;
 using Xunit;
+using static Tests.UI;
 
 namespace Tests
 {
@@ -81,7 +81,7 @@ namespace Tests
 		/// </summary>
 		private ChartsPanel Prepare(MainForm form, ChartType.Groups group, ChartType.Types type)
 		{
-			typeof(MainForm).GetMethod("PrepareChartsPanel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { group });
+			Call(form, "PrepareChartsPanel", group);
 			ChartsPanel panel = Find<ChartsPanel>(form);
 
 			ComboBox chartType = Field<ComboBox>(panel, "chartTypeComboBox");
@@ -93,23 +93,7 @@ namespace Tests
 
 		private static void Show(ChartsPanel panel)
 		{
-			typeof(ChartsPanel).GetMethod("OnShowButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { Field<Control>(panel, "showButton"), EventArgs.Empty });
-		}
-
-		private static T Find<T>(Control parent) where T : Control
-		{
-			foreach (Control child in parent.Controls)
-			{
-				T found = child as T ?? Find<T>(child);
-				if (found != null)
-					return found;
-			}
-			return null;
-		}
-
-		private static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+			Call(panel, "OnShowButtonClick", Field<Control>(panel, "showButton"), EventArgs.Empty);
 		}
 
 		/// <summary>

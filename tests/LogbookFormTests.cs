@@ -1,13 +1,12 @@
 using System;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using BusinessObjects;
 using UserInterface;
 using UserInterface.JAA_BAZL_Logbook;
 using UserInterface.ObjectPanels;
 using Xunit;
+using static Tests.UI;
 
 namespace Tests
 {
@@ -33,7 +32,7 @@ namespace Tests
 			LogbookForm shown = null;
 			using (MainForm main = new MainForm())
 			{
-				typeof(MainForm).GetMethod("PrepareLogbookPanel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+				Call(main, "PrepareLogbookPanel");
 				LogbooksPanel panel = Find<LogbooksPanel>(main);
 				Button button = Field<FlowLayoutPanel>(panel, "buttonsPanel").Controls.OfType<Button>()
 					.Single(b => ((Logbook)b.Tag).ObjectID == logbook.ObjectID);
@@ -44,66 +43,6 @@ namespace Tests
 				});
 			}
 			return shown;
-		}
-
-		/// <summary>
-		/// Runs open, which shows a modal form of type T, and drives that form from a timer once it
-		/// is shown; a form that drive left open is closed.
-		/// </summary>
-		private static void WhileModal<T>(Action open, Action<T> drive) where T : Form
-		{
-			Exception error = null;
-			bool driven = false;
-			using (Timer timer = new Timer { Interval = 50 })
-			{
-				timer.Tick += delegate
-				{
-					T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-					if (form == null)
-						return;
-					timer.Stop();
-					driven = true;
-					bool closing = false;
-					form.FormClosing += delegate { closing = true; };
-					try
-					{
-						drive(form);
-					}
-					catch (Exception e)
-					{
-						error = e;
-					}
-					if (!closing && form.DialogResult == DialogResult.None)
-						form.Close();
-				};
-				timer.Start();
-				open();
-			}
-			if (error != null)
-				ExceptionDispatchInfo.Capture(error).Throw();
-			Assert.True(driven, typeof(T).Name + " was not shown");
-		}
-
-		private static T Find<T>(Control parent) where T : Control
-		{
-			foreach (Control child in parent.Controls)
-			{
-				T found = child as T ?? Find<T>(child);
-				if (found != null)
-					return found;
-			}
-			return null;
-		}
-
-		private static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-		}
-
-		private static void Call(object owner, string method, object sender)
-		{
-			owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(EventArgs) }, null)
-				.Invoke(owner, new object[] { sender, EventArgs.Empty });
 		}
 
 		/// <summary>
@@ -156,7 +95,7 @@ namespace Tests
 		/// </summary>
 		private static void Menu(LogbookForm form, int row, string item)
 		{
-			Call(form, "OnMenuButtonClick", Field<Control>(form, "menu" + row + "Button"));
+			Call(form, "OnMenuButtonClick", Field<Control>(form, "menu" + row + "Button"), EventArgs.Empty);
 			Field<ContextMenuStrip>(form, "flightEntryContextMenu").Close();
 			Field<ToolStripMenuItem>(form, item).PerformClick();
 		}
@@ -166,12 +105,12 @@ namespace Tests
 		/// </summary>
 		private static void ClickRow(LogbookForm form, int row)
 		{
-			Call(Row(form, row), "OnClick", Row(form, row));
+			Call(Row(form, row), "OnClick", Row(form, row), EventArgs.Empty);
 		}
 
 		private static void CloseButton(LogbookForm form)
 		{
-			Call(form, "OnCloseButtonClick", Field<Control>(form, "saveButton"));
+			Call(form, "OnCloseButtonClick", Field<Control>(form, "saveButton"), EventArgs.Empty);
 		}
 
 		private static TimeSpan Minutes(int minutes)
@@ -343,19 +282,19 @@ namespace Tests
 					Field<TimeControl>(dialog, "blockTimeEndControl").Value = eight.AddMinutes(80);
 					Field<TimeControl>(dialog, "flightTimeStartControl").Value = eight.AddMinutes(5);
 					// A start without its end keeps the form open
-					Call(dialog, "OnOKButtonClick", null);
+					Call(dialog, "OnOKButtonClick", null, EventArgs.Empty);
 					Assert.Equal(DialogResult.None, dialog.DialogResult);
 					Field<TimeControl>(dialog, "flightTimeEndControl").Value = eight.AddMinutes(75);
-					Call(dialog, "OnOKButtonClick", null);
+					Call(dialog, "OnOKButtonClick", null, EventArgs.Empty);
 				});
 				Assert.Equal(blockTime ? eight : eight.AddMinutes(5), Field<TimeControl>(row, "departureTimeControl").Value);
 				Assert.Equal(blockTime ? eight.AddMinutes(80) : eight.AddMinutes(75), Field<TimeControl>(row, "arrivalTimeControl").Value);
 
 				// A double click on a time opens the same form; Cancel changes nothing
-				WhileModal<FastTimeEntryForm>(() => Call(row, "OnFlightTimeDoubleClick", null), dialog =>
+				WhileModal<FastTimeEntryForm>(() => Call(row, "OnFlightTimeDoubleClick", null, EventArgs.Empty), dialog =>
 				{
 					Field<TimeControl>(dialog, "blockTimeStartControl").Value = eight.AddMinutes(-60);
-					Call(dialog, "OnCancelButtonClick", null);
+					Call(dialog, "OnCancelButtonClick", null, EventArgs.Empty);
 				});
 				Assert.Equal(eight, FlightOf(row).BlockTimeStart);
 
@@ -370,7 +309,7 @@ namespace Tests
 					Assert.Equal(2, landings.Length);
 					landings[0].Value = landingPrice;
 					Field<CheckBox>(dialog, "flightPaidCheckBox").Checked = true;
-					Call(dialog, "OnOKButtonClick", null);
+					Call(dialog, "OnOKButtonClick", null, EventArgs.Empty);
 				});
 				CloseButton(form);
 			});
@@ -409,7 +348,7 @@ namespace Tests
 				Assert.Equal(new int?[] { 10, null, 40 }, TotalMinutes(form).Take(3));
 				Assert.Equal(Minutes(50), FooterTime(form, "timeOfFlightTimeThisPage"));
 				// A remark-only row offers no times
-				Call(form, "OnMenuButtonClick", Field<Control>(form, "menu1Button"));
+				Call(form, "OnMenuButtonClick", Field<Control>(form, "menu1Button"), EventArgs.Empty);
 				Field<ContextMenuStrip>(form, "flightEntryContextMenu").Close();
 				Assert.True(Field<ToolStripMenuItem>(form, "remarkOnlyItem").Checked);
 				Assert.False(Field<ToolStripMenuItem>(form, "fastTimeEntryItem").Enabled);

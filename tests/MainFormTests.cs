@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -16,6 +15,7 @@ using DBConnectLayer.SettingsDataSetTableAdapters;
 using UserInterface;
 using UserInterface.ObjectPanels;
 using Xunit;
+using static Tests.UI;
 
 namespace Tests
 {
@@ -38,70 +38,6 @@ namespace Tests
 		public void Dispose()
 		{
 			SynchronizationContext.SetSynchronizationContext(_context);
-		}
-
-		/// <summary>
-		/// A main form whose background workers report back on this thread, as under Application.Run.
-		/// </summary>
-		internal static MainForm NewMainForm()
-		{
-			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-			return new MainForm();
-		}
-
-		internal static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-		}
-
-		internal static object Call(object owner, string method, params object[] args)
-		{
-			return owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-		}
-
-		/// <summary>
-		/// Lets the form handle its messages and worker completions until done, for at most 30 s.
-		/// </summary>
-		internal static void Pump(Func<bool> done)
-		{
-			DateTime end = DateTime.Now.AddSeconds(30);
-			while (!done() && DateTime.Now < end)
-			{
-				Application.DoEvents();
-				Thread.Sleep(10);
-			}
-			Assert.True(done(), "timed out");
-		}
-
-		/// <summary>
-		/// Runs the action; a modal T it opens is handed to inspect and closed.
-		/// </summary>
-		internal static void WhenShown<T>(Action action, Action<T> inspect) where T : Form
-		{
-			bool seen = false;
-			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
-			{
-				timer.Tick += delegate
-				{
-					T form = Application.OpenForms.OfType<T>().FirstOrDefault();
-					if (form != null && form.Visible)
-					{
-						timer.Stop();
-						seen = true;
-						try
-						{
-							inspect(form);
-						}
-						finally
-						{
-							form.Close();
-						}
-					}
-				};
-				timer.Start();
-				action();
-			}
-			Assert.True(seen, typeof(T).Name + " was not shown");
 		}
 
 		private static Control Center(MainForm form)
@@ -406,7 +342,7 @@ namespace Tests
 				{
 					string url = null;
 					Size size = Size.Empty;
-					WhenShown<URLOpenForm>(
+					WhileModal<URLOpenForm>(
 						() => Call(tasks, "OnInfoFeedbackLinkClicked", Field<LinkLabel>(tasks, link.Link), null),
 						f => { url = Url(f); size = f.Size; });
 					Assert.Equal(link.Url, url);
@@ -415,7 +351,7 @@ namespace Tests
 				}
 
 				string donate = null;
-				WhenShown<URLOpenForm>(() => Call(tasks, "OnDonateButtonClick", null, EventArgs.Empty), f => donate = Url(f));
+				WhileModal<URLOpenForm>(() => Call(tasks, "OnDonateButtonClick", null, EventArgs.Empty), f => donate = Url(f));
 				Assert.StartsWith("https://www.paypal.com/cgi-bin/webscr?cmd=_donations&business=donations%40flightrecords%2eexample&", donate);
 				Assert.Contains("&currency_code=CHF&", donate);
 			}

@@ -71,7 +71,7 @@ namespace Tests
 		private static List<INews> DownloadNews(MainForm form, object dbInfo)
 		{
 			DoWorkEventArgs e = new DoWorkEventArgs(dbInfo);
-			Task.Run(() => MainFormTests.Call(form, "OnDownloadNews", null, e)).Wait();
+			Task.Run(() => UI.Call(form, "OnDownloadNews", null, e)).Wait();
 			return (List<INews>)e.Result;
 		}
 
@@ -99,9 +99,9 @@ namespace Tests
 
 					// The News window shows one tab per item left.
 					string[] tabs = null;
-					MainFormTests.WhenShown<NewsForm>(
-						() => MainFormTests.Call(form, "OnNewsWorkerCompleted", null, new RunWorkerCompletedEventArgs(second, null, false)),
-						f => tabs = MainFormTests.Field<TabControl>(f, "tabControl").TabPages.Cast<TabPage>().Select(t => t.Text).ToArray());
+					UI.WhileModal<NewsForm>(
+						() => UI.Call(form, "OnNewsWorkerCompleted", null, new RunWorkerCompletedEventArgs(second, null, false)),
+						f => tabs = UI.Field<TabControl>(f, "tabControl").TabPages.Cast<TabPage>().Select(t => t.Text).ToArray());
 					Assert.Equal(new[] { "Always" }, tabs);
 				}
 			}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using BusinessObjects;
 using UIComponents;
@@ -11,6 +10,7 @@ using UserInterface;
 using UserInterface.JAA_BAZL_Logbook;
 using UserInterface.ObjectPanels;
 using Xunit;
+using static Tests.UI;
 
 namespace Tests
 {
@@ -30,27 +30,6 @@ namespace Tests
 		}
 
 		#region Helpers
-
-		private static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-		}
-
-		private static void Call(object owner, string method, params object[] args)
-		{
-			owner.GetType().GetMethod(method, Private).Invoke(owner, args);
-		}
-
-		private static T Find<T>(Control parent) where T : Control
-		{
-			foreach (Control child in parent.Controls)
-			{
-				T found = child as T ?? Find<T>(child);
-				if (found != null)
-					return found;
-			}
-			return null;
-		}
 
 		/// <summary>
 		/// A click on one of MainPanel's links.
@@ -118,66 +97,6 @@ namespace Tests
 			ComboBox combo = Field<ComboBox>(div, box);
 			combo.SelectedItem = combo.Items.OfType<BusinessObject>().Single(o => o.ObjectID == id);
 			Call(combo, "OnSelectionChangeCommitted", EventArgs.Empty);
-		}
-
-		/// <summary>
-		/// Runs open, which shows a modal window, and hands each window of that type to handle from a
-		/// timer ticking in the window's message loop; a window still open afterwards is closed
-		/// (message boxes answered "No"). An exception in handle is thrown after the window closed.
-		/// Any window still open after 20 seconds is closed, so a wrong window cannot hang the run.
-		/// </summary>
-		private static void WhileModal(Action open, string windowType, Action<Form> handle)
-		{
-			ExceptionDispatchInfo error = null;
-			List<Form> handled = new List<Form>();
-			DateTime giveUp = DateTime.Now.AddSeconds(20);
-			using (Timer timer = new Timer { Interval = 50 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form window in Application.OpenForms.Cast<Form>().ToArray())
-					{
-						if (DateTime.Now > giveUp && window.Visible)
-						{
-							error = error ?? ExceptionDispatchInfo.Capture(new TimeoutException("Still open: " + window.Text));
-							window.DialogResult = DialogResult.No;
-							continue;
-						}
-						if (window.GetType().Name != windowType || !window.Visible || handled.Contains(window))
-							continue;
-						handled.Add(window);
-						try
-						{
-							handle(window);
-						}
-						catch (Exception e)
-						{
-							error = error ?? ExceptionDispatchInfo.Capture(e);
-						}
-						if (window.Visible && window.DialogResult == DialogResult.None)
-						{
-							if (windowType == "MessageBoxForm")
-								window.DialogResult = DialogResult.No;
-							else
-								WhileModal(window.Close, "MessageBoxForm", box => { });
-						}
-					}
-				};
-				timer.Start();
-				open();
-			}
-			if (error != null)
-				error.Throw();
-		}
-
-		/// <summary>
-		/// The texts of the message boxes that action shows.
-		/// </summary>
-		private static List<string> MessageBoxes(Action action)
-		{
-			List<string> texts = new List<string>();
-			WhileModal(action, "MessageBoxForm", box => texts.Add(Field<string>(box, "msgbox_text")));
-			return texts;
 		}
 
 		#endregion
@@ -345,7 +264,7 @@ namespace Tests
 			byte[] file = Enumerable.Range(0, 5000).Select(i => (byte)(i * 7)).ToArray();
 			string saved = null;
 
-			WhileModal(open, "AttachmentsForm", window =>
+			WhileModal<AttachmentsForm>(open, window =>
 			{
 				TasksPanel tasks = Field<TasksPanel>(window, "tasksPanel");
 				ObjectPanel panel = Field<ObjectPanel>(window, "objectPanel");
@@ -363,7 +282,7 @@ namespace Tests
 
 			Attachment stored = (Attachment)Attachment.Enumerate(type, owner).Single();
 			AttachmentDiv reopened = null;
-			WhileModal(open, "AttachmentsForm", window => reopened = (AttachmentDiv)Open(Field<ObjectPanel>(window, "objectPanel"), stored.ObjectID));
+			WhileModal<AttachmentsForm>(open, window => reopened = (AttachmentDiv)Open(Field<ObjectPanel>(window, "objectPanel"), stored.ObjectID));
 			Assert.Equal(title, Field<TextBox>(reopened, "titleTextBox").Text);
 			Assert.Equal("scan.pdf", Field<TextBox>(reopened, "fileNameTextBox").Text);
 			// "Save file..." writes the chosen file's bytes, or else the stored ones
@@ -427,7 +346,7 @@ namespace Tests
 			{
 				form.SetFlight(flight);
 				LandingPriceControl row = Find<LandingPriceControl>(form);
-				WhileModal(() => Call(row, "OnNewPriceButtonClick", null, EventArgs.Empty), "AddNewObjectForm", dialog =>
+				WhileModal<AddNewObjectForm>(() => Call(row, "OnNewPriceButtonClick", null, EventArgs.Empty), dialog =>
 				{
 					ObjectDiv div = (ObjectDiv)Active(Field<ObjectPanel>(dialog, "objectPanel")).Controls[0];
 					Choose(div, "aircraftComboBox", aircraft.ObjectID);
@@ -463,7 +382,7 @@ namespace Tests
 				form.SetFlight(flight);
 				LandingPriceControl row = Find<LandingPriceControl>(form);
 				List<string> refusals = null;
-				WhileModal(() => Call(row, "OnNewPriceButtonClick", null, EventArgs.Empty), "AddNewObjectForm", dialog =>
+				WhileModal<AddNewObjectForm>(() => Call(row, "OnNewPriceButtonClick", null, EventArgs.Empty), dialog =>
 				{
 					ObjectDiv div = (ObjectDiv)Active(Field<ObjectPanel>(dialog, "objectPanel")).Controls[0];
 					Type(div, "priceNameTextBox", name);

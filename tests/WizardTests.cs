@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using BusinessObjects;
 using DBConnectLayer;
@@ -11,6 +10,7 @@ using UserInterface;
 using UserInterface.JAA_BAZL_Logbook;
 using UserInterface.ObjectPanels;
 using Xunit;
+using static Tests.UI;
 
 namespace Tests
 {
@@ -28,52 +28,6 @@ namespace Tests
 		}
 
 		#region Helpers
-
-		private static T Field<T>(object owner, string name)
-		{
-			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-		}
-
-		private static void Call(object owner, string method, params object[] args)
-		{
-			owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
-		}
-
-		/// <summary>
-		/// Runs open, which shows a modal window of the named type, and drives that window from a
-		/// timer once it is shown; a window that drive left open is closed.
-		/// </summary>
-		private static void WhileModal(Action open, string windowType, Action<Form> drive)
-		{
-			ExceptionDispatchInfo error = null;
-			bool driven = false;
-			using (Timer timer = new Timer { Interval = 50 })
-			{
-				timer.Tick += delegate
-				{
-					Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == windowType && f.Visible);
-					if (window == null)
-						return;
-					timer.Stop();
-					driven = true;
-					try
-					{
-						drive(window);
-					}
-					catch (Exception e)
-					{
-						error = ExceptionDispatchInfo.Capture(e);
-					}
-					if (window.Visible && window.DialogResult == DialogResult.None)
-						window.Close();
-				};
-				timer.Start();
-				open();
-			}
-			if (error != null)
-				error.Throw();
-			Assert.True(driven, windowType + " was not shown");
-		}
 
 		private static Button WizardButton(AddFlightForm wizard, string name)
 		{
@@ -262,23 +216,22 @@ namespace Tests
 			Data.SavePage(page);
 			string remark = Data.Unique("Wizard");
 
-			using (MainForm form = MainFormTests.NewMainForm())
+			using (MainForm form = NewMainForm())
 			{
 				form.Show();
-				MainFormTests.Pump(() => !form.IsAsyncDBOperationInProgress);
+				Pump(() => !form.IsAsyncDBOperationInProgress);
 				MainPanel mainPanel = Field<MainPanel>(form, "mainPanel");
 				Call(mainPanel, "OnNavigationLinkClicked", Field<LinkLabel>(mainPanel, "flightsListLinkLabel"), null);
-				MainFormTests.Pump(() => !form.IsAsyncDBOperationInProgress);
+				Pump(() => !form.IsAsyncDBOperationInProgress);
 				// The list of flights paid or not
 				Control list = form.Controls.Find("centerPlaceHolder", true)[0].Controls[0];
 				Field<CheckBox>(list, "isPaidCheckBox").CheckState = CheckState.Indeterminate;
 				Call(list, "OnFilterButtonClick", null, EventArgs.Empty);
-				MainFormTests.Pump(() => !form.IsAsyncDBOperationInProgress);
+				Pump(() => !form.IsAsyncDBOperationInProgress);
 				TasksPanel tasks = Field<TasksPanel>(form, "tasksPanel");
 
-				WhileModal(() => Call(tasks, "OnTaskLinkClicked", Field<LinkLabel>(tasks, "task0Label"), null), "AddFlightForm", window =>
+				WhileModal<AddFlightForm>(() => Call(tasks, "OnTaskLinkClicked", Field<LinkLabel>(tasks, "task0Label"), null), wizard =>
 				{
-					AddFlightForm wizard = (AddFlightForm)window;
 					Assert.Equal("logbookTabPage", Page(wizard));
 					Assert.False(WizardButton(wizard, "next").Enabled);
 					Field<FlowLayoutPanel>(wizard, "logbooksPanel").Controls.OfType<RadioButton>()
@@ -288,7 +241,7 @@ namespace Tests
 				});
 
 				// The list is loaded again and shows the new flight in the second line of the page
-				MainFormTests.Pump(() => !form.IsAsyncDBOperationInProgress);
+				Pump(() => !form.IsAsyncDBOperationInProgress);
 				Assert.Equal("Flights loaded successfully", Field<ToolStripStatusLabel>(form, "statusLabel").Text);
 				LogbookDataSet.FlightsRow[] rows = Field<DataGridView>(list, "flightsGridView").Rows.Cast<DataGridViewRow>()
 					.Select(r => (LogbookDataSet.FlightsRow)((DataRowView)r.DataBoundItem).Row).Where(r => (string)r["LogbookName"] == logbook.LogbookName).ToArray();
@@ -324,9 +277,8 @@ namespace Tests
 			{
 				form.Initialize(Data.Reloaded(logbook));
 				form.Show();
-				WhileModal(() => Call(form, "OnAddFlightButtonClick", null, EventArgs.Empty), "AddFlightForm", window =>
+				WhileModal<AddFlightForm>(() => Call(form, "OnAddFlightButtonClick", null, EventArgs.Empty), wizard =>
 				{
-					AddFlightForm wizard = (AddFlightForm)window;
 					Assert.False(WizardButton(wizard, "back").Enabled);
 					EnterFlight(wizard, o, remark);
 				});
@@ -411,8 +363,7 @@ namespace Tests
 				Field<TextBox>(wizard, "picTextBox").Text = "Self";
 				Data.Deleted(aircraft);
 
-				string message = null;
-				WhileModal(() => Call(wizard, "OnOKButtonClick", null, EventArgs.Empty), "MessageBoxForm", box => message = Field<string>(box, "msgbox_text"));
+				string message = Assert.Single(MessageBoxes(() => Call(wizard, "OnOKButtonClick", null, EventArgs.Empty)));
 				Assert.StartsWith("An error occurred while saving the flight: ", message);
 			}
 			Assert.All(Data.OpenLastPage(Data.Reloaded(logbook)).Flights, f => Assert.Null(f.DateOfFlight));
@@ -427,7 +378,7 @@ namespace Tests
 		/// </summary>
 		private static void Create(AddFlightForm wizard, string button, Action<ObjectDiv> fill)
 		{
-			WhileModal(() => Call(wizard, "OnNewObjectButtonClick", Field<Control>(wizard, button), EventArgs.Empty), "AddNewObjectForm", dialog =>
+			WhileModal<AddNewObjectForm>(() => Call(wizard, "OnNewObjectButtonClick", Field<Control>(wizard, button), EventArgs.Empty), dialog =>
 			{
 				ObjectPanel panel = Field<ObjectPanel>(dialog, "objectPanel");
 				ObjectDiv div = (ObjectDiv)((Control)typeof(ObjectPanel).GetProperty("ActivePanel", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel)).Controls[0];
