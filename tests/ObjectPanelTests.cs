@@ -217,6 +217,34 @@ namespace Tests
 		}
 
 		/// <summary>
+		/// In the shown window, opening a listed object while another is open closes that one and
+		/// opens the chosen one in one click; so does New.
+		/// </summary>
+		[Fact]
+		public void ObjectPanel_OpeningAnotherObject_ClosesTheOpenOne()
+		{
+			Airport first = Data.NewAirport();
+			Airport second = Data.NewAirport();
+			using (MainForm form = NewMainForm())
+			{
+				form.Show();
+				Pump(() => !form.IsAsyncDBOperationInProgress);
+				TasksPanel tasks = Field<TasksPanel>(form, "tasksPanel");
+				ObjectPanel panel = Link(form, "airportsLinkLabel");
+
+				ObjectDiv firstDiv = Open(panel, first.ObjectID);
+				Pump(() => Active(panel) == firstDiv.Parent);
+				ObjectDiv secondDiv = Open(panel, second.ObjectID);
+				Pump(() => Active(panel) == secondDiv.Parent);
+				Assert.Equal(XPPanelState.Minimized, ((XPPanel)firstDiv.Parent).PanelState);
+
+				Task(tasks, 0);
+				Pump(() => Active(panel) != null && ((ObjectDiv)Active(panel).Controls[0]).Object.IsNewObject);
+				Assert.Equal(XPPanelState.Minimized, ((XPPanel)secondDiv.Parent).PanelState);
+			}
+		}
+
+		/// <summary>
 		/// An aircraft a flight flies, an airport a landing price is for, an aircraft price a flight
 		/// is charged with: Delete shows the refusal and the object stays listed.
 		/// </summary>
