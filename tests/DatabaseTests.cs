@@ -14,11 +14,8 @@ namespace Tests
 	[Collection("Database")]
 	public class DatabaseTests
 	{
-		private readonly DatabaseFixture _fixture;
-
 		public DatabaseTests(DatabaseFixture fixture)
 		{
-			_fixture = fixture;
 		}
 
 		[Fact]
