@@ -59,6 +59,8 @@ namespace UIComponents
             {
                 _panels.Add(panel);
                 panel.SizeChanged += OnPanelSizeChanged;
+                // Mono lays the group out before it raises ControlAdded: place the new panel now
+                PerformLayout();
             }
             base.OnControlAdded(e);
         }
