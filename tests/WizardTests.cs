@@ -397,7 +397,7 @@ namespace Tests
 
 		/// <summary>
 		/// The "new" buttons beside the aircraft, the arrival airport and the two price lists: the
-		/// object saved in AddNewObjectForm is stored and selected; the other airport keeps its choice.
+		/// object saved in AddNewObjectForm is stored and selected; the other airport and the landing prices keep their choices.
 		/// </summary>
 		[Fact]
 		public void NewObjectButtons_CreateTheObjectAndSelectIt()
@@ -433,6 +433,12 @@ namespace Tests
 				Assert.Equal(airport, ((Airport)Field<ComboBox>(wizard, "arrivalAirportComboBox").SelectedItem).AirportName);
 				Assert.Equal(from.ObjectID, Chosen(wizard, "departureAirportComboBox"));
 
+				// A landing price chosen before stays chosen when an aircraft price is created
+				LandingPrice landing = Data.Saved(new LandingPrice { AircraftID = aircraft.ObjectID, AirportID = Chosen(wizard, "arrivalAirportComboBox").Value, PriceName = Data.Unique("Landing"), Price = 18m });
+				LandingPrice.InitializeLandingPricesList();
+				Field<NumberControl>(wizard, "landingsDayControl").Value = 1;
+				LandingPriceControl row = Field<Panel>(wizard, "landingPricesPanel").Controls.OfType<LandingPriceControl>().Single();
+				Choose(row, "priceComboBox", landing);
 				Create(wizard, "newAircraftPriceButton", div =>
 				{
 					ChooseInDiv(div, "aircraftComboBox", aircraft);
@@ -440,6 +446,7 @@ namespace Tests
 					Field<NumericUpDown>(div, "pricePerMinuteNumericUpDown").Value = 3m;
 				});
 				Assert.Equal(rent, ((AircraftPrice)Field<ComboBox>(wizard, "aircraftPriceComboBox").SelectedItem).PriceName);
+				Assert.Equal(landing.ObjectID, row.Value?.ObjectID);
 
 				Create(wizard, "newInstructionPriceButton", div =>
 				{

@@ -157,7 +157,8 @@ namespace UserInterface
             {
                 AddNewObjectForm.AddNewObject(ObjectType.AircraftPrice, this._owner, delegate(BusinessObject newObject)
                 {
-                    OnAirportAircraftDataChanged(null);
+                    Aircraft aircraft = this._aircraftComboBox.SelectedItem as Aircraft;
+                    this._aircraftPriceComboBox.SetDataList((aircraft != null) ? AircraftPrice.GetAircraftPriceList(aircraft) : new List<AircraftPrice>());
                     this._aircraftPriceComboBox.SelectElementInDataSource(newObject);
                 }, null);
             }
