@@ -93,14 +93,7 @@ namespace UserInterface
 
             // Aircraft prices
             object aircraftPrice = this._aircraftPriceComboBox.SelectedItem;
-            if (aircraft != null)
-            {
-                this._aircraftPriceComboBox.SetDataList(AircraftPrice.GetAircraftPriceList(aircraft));
-            }
-            else
-            {
-                this._aircraftPriceComboBox.SetDataList(new List<AircraftPrice>());
-            }
+            FillAircraftPriceList(aircraft);
             this._aircraftPriceComboBox.SelectElementInDataSource(aircraftPrice as AircraftPrice);
 
             // Aircraft data
@@ -122,6 +115,21 @@ namespace UserInterface
 
             // Landing prices
             this._landingPricesManager.RefreshLandingPricesList(aircraft, arrivalAirport);
+        }
+
+        /// <summary>
+        /// Offers the aircraft prices of the given aircraft; none without an aircraft.
+        /// </summary>
+        private void FillAircraftPriceList(Aircraft aircraft)
+        {
+            if (aircraft != null)
+            {
+                this._aircraftPriceComboBox.SetDataList(AircraftPrice.GetAircraftPriceList(aircraft));
+            }
+            else
+            {
+                this._aircraftPriceComboBox.SetDataList(new List<AircraftPrice>());
+            }
         }
 
         /// <summary>
@@ -157,8 +165,7 @@ namespace UserInterface
             {
                 AddNewObjectForm.AddNewObject(ObjectType.AircraftPrice, this._owner, delegate(BusinessObject newObject)
                 {
-                    Aircraft aircraft = this._aircraftComboBox.SelectedItem as Aircraft;
-                    this._aircraftPriceComboBox.SetDataList((aircraft != null) ? AircraftPrice.GetAircraftPriceList(aircraft) : new List<AircraftPrice>());
+                    FillAircraftPriceList(this._aircraftComboBox.SelectedItem as Aircraft);
                     this._aircraftPriceComboBox.SelectElementInDataSource(newObject);
                 }, null);
             }

@@ -12,19 +12,26 @@ namespace CustomControls
     {
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Mono's ComboBox closes its open list on Escape but does not claim the key before this step
-            Control focused = ActiveControl;
-            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
-                focused = ((ContainerControl)focused).ActiveControl;
-            ComboBox comboBox = focused as ComboBox;
-
-            if (keyData == Keys.Escape && (comboBox == null || !comboBox.DroppedDown))
+            if (keyData == Keys.Escape && !IsFocusedListOpen())
             {
                 Close();
                 return true;
             }
 
             return base.ProcessDialogKey(keyData);
+        }
+
+        /// <summary>
+        /// True if the focused control is a combo box with its list open: Mono's ComboBox closes
+        /// that list on Escape but does not claim the key before the dialog-key step.
+        /// </summary>
+        private bool IsFocusedListOpen()
+        {
+            Control focused = ActiveControl;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+                focused = ((ContainerControl)focused).ActiveControl;
+            ComboBox comboBox = focused as ComboBox;
+            return comboBox != null && comboBox.DroppedDown;
         }
     }
 }
