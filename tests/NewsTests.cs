@@ -93,6 +93,7 @@ namespace Tests
 					List<INews> first = DownloadNews(form, _fixture.Updater.DbAndAppInfo);
 					Assert.Equal(new[] { once, always }, first.Select(n => n.NewsID));
 					Assert.True(new News(once).WasShown);
+					Assert.Contains(once, News.GetAll().Select(n => n.NewsID));
 
 					List<INews> second = DownloadNews(form, _fixture.Updater.DbAndAppInfo);
 					Assert.Equal(new[] { always }, second.Select(n => n.NewsID));

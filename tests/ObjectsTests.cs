@@ -139,6 +139,27 @@ namespace Tests
 			Assert.Empty(Attachment.Enumerate(Attachment.Types.Aircraft, aircraft));
 		}
 
+		/// <summary>
+		/// Reading the file of one listed attachment keeps the unsaved edit of another of the list.
+		/// </summary>
+		[Fact]
+		public void Attachment_FileReadKeepsTheEditOfAnotherListedOne()
+		{
+			Aircraft aircraft = Data.NewAircraft();
+			foreach (string title in new[] { "First", "Second" })
+			{
+				Attachment attachment = new Attachment(null, Attachment.Types.Aircraft) { Title = title, FileName = "file.pdf", Data = new byte[] { 7 } };
+				attachment.SetObject(aircraft);
+				Data.Saved(attachment);
+			}
+
+			Attachment[] listed = Attachment.Enumerate(Attachment.Types.Aircraft, aircraft).Cast<Attachment>().OrderBy(a => a.Title).ToArray();
+			listed[0].Title = "Renamed";
+			Assert.Equal(new byte[] { 7 }, listed[1].Data);
+			Data.Saved(listed[0]);
+			Assert.Contains("Renamed", Attachment.Enumerate(Attachment.Types.Aircraft, aircraft).Select(a => a.Name));
+		}
+
 		[Fact]
 		public void Delete_OfAnAircraftAPriceUses_IsRefused()
 		{
@@ -149,6 +170,25 @@ namespace Tests
 			Assert.False(aircraft.Delete());
 			Assert.Equal("Data record cannot be deleted; maybe other objects are connected with it", aircraft.LastError.Message);
 			Assert.NotNull(Data.Find(Aircraft.Enumerate(), aircraft));
+		}
+
+		/// <summary>
+		/// A delete the database does not carry out (the record is gone already) keeps the object as
+		/// it was loaded.
+		/// </summary>
+		[Fact]
+		public void Delete_ThatTheDatabaseDoesNotCarryOut_KeepsTheObject()
+		{
+			Airport airport = Data.NewAirport();
+			string name = airport.AirportName;
+			Airport listed = Data.Find(Airport.Enumerate(), airport);
+			Data.Deleted(airport);
+
+			Assert.False(listed.Delete());
+			Assert.NotNull(listed.LastError);
+			Assert.Equal(name, listed.AirportName);
+			Assert.False(listed.IsNewObject);
+			Assert.True(listed.Save());
 		}
 
 		[Fact]

@@ -147,9 +147,9 @@ namespace BusinessObjects
                             if (rowState == DataRowState.Unchanged)
                             {
                                 // Loading data is not a user edit, so an Unchanged row is brought
-                                // back to Unchanged so it is not saved again. This accepts changes
-                                // on the whole table.
-                                _row.Table.AcceptChanges();
+                                // back to Unchanged so it is not saved again. Only this row's
+                                // changes are accepted; the other rows of the table keep theirs.
+                                _row.AcceptChanges();
                             }
                         }
                     }

@@ -18,14 +18,13 @@ namespace BusinessObjects {
         }
 
         /// <summary>
-        /// The first value stored into an empty total is cut to whole minutes, later ones are added
-        /// in full: 1:30:45 on the first flight gives 1:30, and 0:00:30 on the next gives 1:30:30.
+        /// The first value starts an empty total, later ones are added to it.
         /// </summary>
         static private void AddTime(ref TimeSpan? time, TimeSpan? addition)
         {
             if (addition.HasValue) {
                 if (!time.HasValue)
-                    time = new TimeSpan(0, (int)addition.Value.TotalMinutes, 0);
+                    time = addition.Value;
                 else
                     time = time.Value.Add(addition.Value);
             }

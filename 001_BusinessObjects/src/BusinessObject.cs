@@ -129,7 +129,11 @@ namespace BusinessObjects
                     {
                         bool result = (ObjectAdapter.Update(new DataRow[] { ObjectRow }) == 1);
                         if (!result)
+                        {
+                            // The record stays, so the row is brought back as it was stored.
+                            ObjectRow.RejectChanges();
                             LastError = new ApplicationException("Data record not deleted; maybe other objects are connected with it");
+                        }
                         return result;
                     }
                 }
@@ -141,6 +145,8 @@ namespace BusinessObjects
             }
             catch (Exception ex)
             {
+                if (ObjectRow.RowState == DataRowState.Deleted)
+                    ObjectRow.RejectChanges();
                 LastError = ex;
                 return false;
             }

@@ -31,6 +31,7 @@ namespace BusinessObjects
 		private News(NewsDataSet.NewsRow row)
 		{
 			_row = row;
+			NewsID = row.NewsID;
 		}
 
 		/// <summary>
