@@ -334,9 +334,10 @@ namespace Tests
 			Logbook logbook = Data.NewLogbook();
 			LogbookPage first = Data.OpenLastPage(logbook);
 			Aircraft aircraft = Data.NewAircraft();
+			Aircraft retired = Data.Saved(new Aircraft { Registration = Data.Unique("HB"), AircraftTypeID = aircraft.AircraftTypeID, Enabled = false });
 			Data.Fly(first.Flights[0], aircraft, 10, 1);
 			Data.Fly(first.Flights[1], aircraft, 20, 1).Remark = "Kept";
-			Data.Fly(first.Flights[2], aircraft, 40, 1);
+			Data.Fly(first.Flights[2], retired, 40, 1);
 			Data.SavePage(first);
 
 			Open(logbook, form =>
@@ -354,9 +355,13 @@ namespace Tests
 				Assert.False(Field<ToolStripMenuItem>(form, "fastTimeEntryItem").Enabled);
 				Assert.False(Field<ToolStripMenuItem>(form, "additionalDataItem").Enabled);
 
+				// The disabled aircraft is offered only while the row shows it
+				ComboBox aircraftList = Field<ComboBox>(Field<SelectionControl>(Row(form, 2), "aircraftControl"), "comboBox");
+				Assert.Contains(retired, aircraftList.Items.Cast<object>());
 				Menu(form, 2, "clearItem");
 				Assert.Equal("Flight 3 on page 12 - 13 cleared", Status(form));
 				Assert.Null(Field<TextControl>(Row(form, 2), "picControl").Value);
+				Assert.DoesNotContain(retired, aircraftList.Items.Cast<object>());
 				Assert.Equal(Minutes(10), FooterTime(form, "timeOfFlightTimeThisPage"));
 				Assert.Equal(1, FooterNumber(form, "landingsDayThisPage"));
 				CloseButton(form);

@@ -293,6 +293,10 @@ namespace Tests
 				Assert.Equal(IDs(flights.PaidOnA), IDs(Filter(form, flights.First, null, CheckState.Checked)));
 				Assert.Equal(IDs(flights.PaidOnA, flights.OtherOnA), IDs(Filter(form, null, flights.A, CheckState.Indeterminate)));
 				Assert.Equal(IDs(flights.OtherOnA), IDs(Filter(form, null, flights.A, CheckState.Unchecked)));
+
+				// Pressed again while the flights are still loading
+				Call(Center(form), "OnFilterButtonClick", null, EventArgs.Empty);
+				Assert.Equal(IDs(flights.OtherOnA), IDs(Filter(form, null, flights.A, CheckState.Unchecked)));
 			}
 		}
 
@@ -302,6 +306,8 @@ namespace Tests
 			FlightsOfTwoLogbooks flights = new FlightsOfTwoLogbooks();
 			using (MainForm form = NewMainForm())
 			{
+				form.Show();
+				Pump(() => !form.IsAsyncDBOperationInProgress);
 				Navigate(form, "flightsListLinkLabel");
 				Assert.Equal(IDs(flights.UnpaidOnB), IDs(Filter(form, flights.First, flights.B, CheckState.Indeterminate)));
 
@@ -314,6 +320,8 @@ namespace Tests
 				((IDataGridViewEditingCell)paid).EditingCellFormattedValue = true;
 				grid.NotifyCurrentCellDirty(true);
 				Assert.True(grid.EndEdit());
+				// The save starts once the grid has ended the edit
+				Application.DoEvents();
 				Pump(() => !form.IsAsyncDBOperationInProgress);
 				Assert.StartsWith("1 flights saved successfully at ", Status(form));
 

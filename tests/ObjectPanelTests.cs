@@ -217,6 +217,30 @@ namespace Tests
 		}
 
 		/// <summary>
+		/// A save the database refuses (the record was deleted meanwhile) keeps the edit open, and
+		/// leaving the object asks about it again.
+		/// </summary>
+		[Fact]
+		public void ObjectPanel_FailedSave_KeepsTheEdit()
+		{
+			Airport airport = Data.NewAirport();
+			using (MainForm form = new MainForm())
+			{
+				TasksPanel tasks = Field<TasksPanel>(form, "tasksPanel");
+				ObjectPanel panel = Link(form, "airportsLinkLabel");
+				ObjectDiv div = Open(panel, airport.ObjectID);
+				Data.Deleted(Data.Find(Airport.Enumerate(), airport));
+				Type(div, "airportNameTextBox", "Renamed");
+				Leave(div);
+
+				Assert.Single(MessageBoxes(() => Task(tasks, 0)));
+				Assert.Equal("Save", TaskText(tasks));
+				Assert.Equal("Renamed", Field<Control>(div, "airportNameTextBox").Text);
+				Assert.Single(MessageBoxes(() => panel.CheckObjectCurrentlyEdited()));
+			}
+		}
+
+		/// <summary>
 		/// In the shown window, opening a listed object while another is open closes that one and
 		/// opens the chosen one in one click; so does New.
 		/// </summary>

@@ -293,6 +293,25 @@ namespace Tests
 		}
 
 		/// <summary>
+		/// In a new logbook's window the flight goes on the first page, the one shown.
+		/// </summary>
+		[Fact]
+		public void AddFlight_FromANewLogbooksWindow_StoresItOnTheFirstPage()
+		{
+			Objects o = new Objects();
+			Logbook logbook = Data.NewLogbook();
+			using (LogbookForm form = new LogbookForm())
+			{
+				form.Initialize(Data.Reloaded(logbook));
+				form.Show();
+				WhileModal<AddFlightForm>(() => Call(form, "OnAddFlightButtonClick", null, EventArgs.Empty), wizard => EnterFlight(wizard, o, Data.Unique("Wizard")));
+			}
+			Logbook reloaded = Data.Reloaded(logbook);
+			Assert.Equal(0, Data.OpenLastPage(reloaded).PageIndex);
+			Assert.Single(reloaded.Pages);
+		}
+
+		/// <summary>
 		/// A page left invalid keeps Next disabled: no aircraft, no PIC (blank counts as none), no
 		/// arrival airport, a block or airborne end before its start, a night end before its start.
 		/// </summary>
@@ -365,6 +384,9 @@ namespace Tests
 
 				string message = Assert.Single(MessageBoxes(() => Call(wizard, "OnOKButtonClick", null, EventArgs.Empty)));
 				Assert.StartsWith("An error occurred while saving the flight: ", message);
+				// The wizard stays open on its data
+				Assert.Equal(DialogResult.None, wizard.DialogResult);
+				Assert.True(wizard.Visible);
 			}
 			Assert.All(Data.OpenLastPage(Data.Reloaded(logbook)).Flights, f => Assert.Null(f.DateOfFlight));
 		}

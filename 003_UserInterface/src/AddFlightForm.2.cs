@@ -492,8 +492,8 @@ namespace UserInterface
 
         #region WizardForm Event Handlers 
         /// <summary>
-        /// The base handler runs even after a failed save, so the dialog proceeds after the error
-        /// message has been shown.
+        /// After a failed save the error is shown and the dialog stays open, so the flight can be
+        /// saved again or the dialog cancelled.
         /// </summary>
         protected override void OnOKButtonClick(object sender, EventArgs e)
         {
@@ -510,6 +510,7 @@ namespace UserInterface
             catch (Exception ex)
             {
                 MessageBox.Show(this, "An error occurred while saving the flight: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             base.OnOKButtonClick(sender, e);
         }

@@ -41,8 +41,8 @@ namespace UserInterface
         }
 
         /// <summary>
-        /// PerformSave is true also when the database refused the object, so a row still new after
-        /// it means the save failed and the dialog stays open.
+        /// When the database refused the object PerformSave is false, the row is still new and the
+        /// dialog stays open.
         /// </summary>
         private void OnSaveButtonClick(object sender, EventArgs e)
         {

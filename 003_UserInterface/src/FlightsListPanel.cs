@@ -29,8 +29,8 @@ namespace UserInterface
         {
             _tasksPanel = tasksPanel;
             _tasksPanel.TaskLinkPressed += new TaskLinkPressedHandler(OnTaskLinkPressed);
-            // All three task labels are enabled while this panel is shown.
-            _tasksPanel.SetLabelsEnabled(true, true, true);
+            // Only the "Add flight" task is handled, so only its label is enabled.
+            _tasksPanel.SetLabelsEnabled(true, false, false);
         }
 
         public void AssignStatusLabel(ToolStripStatusLabel statusLabel)
@@ -153,10 +153,14 @@ namespace UserInterface
         {
             CenterPlaceWaitPanel();
 
-            _originalDataSource = flightsGridView.DataSource;
-            _originalDataMember = flightsGridView.DataMember;
             // The grid is unbound while the worker clears and fills the bound table on another
-            // thread. The saved source and member are bound again in the completed handler.
+            // thread. The saved source and member are bound again in the completed handler; while
+            // an earlier load or save has the grid unbound, the source it saved is kept.
+            if (flightsGridView.DataSource != null)
+            {
+                _originalDataSource = flightsGridView.DataSource;
+                _originalDataMember = flightsGridView.DataMember;
+            }
             flightsGridView.DataSource = null;   // detach all
             
             _logbookID = GetBusinessObjectParameterValue(logbookComboBox);
@@ -248,6 +252,17 @@ namespace UserInterface
 
         private void SaveFlights()
         {
+            CenterPlaceWaitPanel();
+
+            // As for a load, the grid is unbound while the worker writes the bound table on another
+            // thread, and bound again in the completed handler.
+            if (flightsGridView.DataSource != null)
+            {
+                _originalDataSource = flightsGridView.DataSource;
+                _originalDataMember = flightsGridView.DataMember;
+            }
+            flightsGridView.DataSource = null;
+
             BackgroundWorker bw = new BackgroundWorker();
             bw.DoWork += new DoWorkEventHandler(SaveFlightsDoWork);
             bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnSaveFlightsCompleted);
@@ -352,13 +367,17 @@ namespace UserInterface
             {
                 ((DataRowView)flightsGridView.Rows[e.RowIndex].DataBoundItem).Row.EndEdit();
             }
-            catch
+            catch (Exception ex)
             {
+                // The edit is not saved; the error is shown instead.
+                _statusLabel.Text = ex.Message;
+                _statusLabel.ForeColor = ColorManager.ERROR_COLOR;
+                return;
             }
 
             // Every finished cell edit saves the whole table at once. Only rows with changes are
-            // written.
-            SaveFlights();
+            // written. The save unbinds the grid, so it starts once the grid has ended the edit.
+            BeginInvoke(new MethodInvoker(SaveFlights));
         }
 
         private void OnFilterButtonClick(object sender, EventArgs e)

@@ -65,6 +65,7 @@ namespace UserInterface
                 {
                     this._landingPricesPanel.Controls.Remove(
                         this._landingPriceControls[i]);
+                    this._landingPriceControls[i].Dispose();
 
                     this._landingPriceControls.RemoveAt(i);
                 }

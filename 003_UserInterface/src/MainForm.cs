@@ -232,6 +232,7 @@ namespace UserInterface
                 client.GetNews(
                     System.Reflection.Assembly.GetEntryAssembly().GetName().Version.ToString(),
                     usageInfo));
+            client.Close();
 
             // Walks the list backwards so RemoveAt(i) does not shift items still to be visited. An
             // item seen for the first time is recorded as shown and kept; an item already shown

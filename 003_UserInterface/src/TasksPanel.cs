@@ -158,6 +158,7 @@ namespace UserInterface
             URLOpenForm openForm = new URLOpenForm();
             openForm.OpenFile(@"https://www.paypal.com/cgi-bin/webscr?cmd=_donations&business=donations%40flightrecords%2eexample&item_name=Pilot%20eLogbook&item_number=1&no_shipping=1&return=http%3a%2f%2fwww%2eflightrecords%2eexample%2f%2fPeL%2fDonationSuccess%2easpx&cancel_return=http%3a%2f%2fwww%2eflightrecords%2eexample%2f%2fPeL%2fDefault%2easpx&cn=Your%20Notes&tax=0&currency_code=CHF&lc=CH&bn=PP%2dDonationsBF&charset=UTF%2d8");
             openForm.ShowDialog(this);
+            openForm.Dispose();
         }
 
 
@@ -345,6 +346,7 @@ namespace UserInterface
             openForm.OpenFile(fileName);
             // Modal: the panel waits until the window is closed.
             openForm.ShowDialog(this);
+            openForm.Dispose();
         }
 
         private int _initialTasksListPanelHeight = 0;

@@ -62,6 +62,7 @@ namespace UserInterface.JAA_BAZL_Logbook
 
         private Logbook _logbook;
         private string _totalPagesLabelInitialText;
+        private string _initialText;
         private Settings _settings;
         private LogbookPage _currentPage;
         private bool _changingPage;
@@ -639,6 +640,7 @@ namespace UserInterface.JAA_BAZL_Logbook
             // The designer text is a format string. It is kept so each refresh formats the
             // original and not text that was already formatted.
             _totalPagesLabelInitialText = totalPagesLabel.Text;
+            _initialText = Text;
 
             // Only allow digits to be typed
             Win32.AddWindowStyle(pageNumericUpDown , Win32.EditStyles.ES_NUMBER);
@@ -671,7 +673,7 @@ namespace UserInterface.JAA_BAZL_Logbook
             _logbook.StatusChanged += OnLogbookStatusChanged;
 
             // Update form text
-            Text = string.Format(Text, logbook.Name);
+            Text = string.Format(_initialText, logbook.Name);
 
             // A load failure is reported but not rethrown, so the form still opens with whatever
             // pages are in memory.
@@ -965,6 +967,7 @@ namespace UserInterface.JAA_BAZL_Logbook
                     // the footer totals.
                     OnFlightValueChanged(sender, e);
                 }
+                f.Dispose();
                 flightEntryControl.Mode = FlightEntryControl.Modes.Normal;
             }
         }
@@ -987,6 +990,7 @@ namespace UserInterface.JAA_BAZL_Logbook
                     flightEntryControl.UpdateFlightInfo();
                     OnFlightValueChanged(sender, e);
                 }
+                f.Dispose();
                 flightEntryControl.Mode = FlightEntryControl.Modes.Normal;
             }
         }
@@ -1185,6 +1189,7 @@ namespace UserInterface.JAA_BAZL_Logbook
                 AttachmentsForm attachmentsForm = new AttachmentsForm();
                 attachmentsForm.SetObjectAndType(Attachment.Types.Flight, flightEntryControl.Flight);
                 attachmentsForm.ShowDialog(this);
+                attachmentsForm.Dispose();
             }
         }
 
@@ -1193,12 +1198,17 @@ namespace UserInterface.JAA_BAZL_Logbook
             AttachmentsForm attachmentsForm = new AttachmentsForm();
             attachmentsForm.SetObjectAndType(Attachment.Types.LogbookPage, CurrentPage);
             attachmentsForm.ShowDialog(this);
+            attachmentsForm.Dispose();
         }
 
         #endregion
 
         void OnAddFlightButtonClick(object sender, EventArgs e)
         {
+            // The shown page is saved first, as the wizard looks for a free slot in the stored
+            // pages; a new logbook's first page is not stored until then.
+            _logbook.SaveCurrentPage();
+
             AddFlightForm addFlightForm = new AddFlightForm();
             addFlightForm.Prepare(null, _logbook);
 
@@ -1220,6 +1230,7 @@ namespace UserInterface.JAA_BAZL_Logbook
                 // Show the last page
                 ChangePage(_logbook.Pages.Count - 1);
             }
+            addFlightForm.Dispose();
         }
     }
 }

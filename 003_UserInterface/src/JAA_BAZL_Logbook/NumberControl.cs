@@ -145,15 +145,16 @@ namespace UserInterface.JAA_BAZL_Logbook
         /// <summary>
         /// Specifies the horizontal alignment of the number.
         /// </summary>
-        [DefaultValue(HorizontalAlignment.Left)]
+        [DefaultValue(HorizontalAlignment.Right)]
         public HorizontalAlignment TextAlign
         {
             get { return this.textBox.TextAlign; }
             set 
             {
                 this.textBox.TextAlign = value;
-                // ES_RIGHT is added whatever alignment was chosen, so the style is never removed.
-                Win32.AddWindowStyle(this.textBox, Win32.EditStyles.ES_RIGHT);
+                // ES_RIGHT is added again only for right alignment, as the constructor does.
+                if (value == HorizontalAlignment.Right)
+                    Win32.AddWindowStyle(this.textBox, Win32.EditStyles.ES_RIGHT);
             }
         }
 

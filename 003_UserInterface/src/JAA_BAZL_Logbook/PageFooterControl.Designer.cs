@@ -374,6 +374,7 @@ namespace UserInterface.JAA_BAZL_Logbook
             this.ifrTimePreviousPagesControl.BackColor = System.Drawing.Color.White;
             this.ifrTimePreviousPagesControl.Location = new System.Drawing.Point(862, 21);
             this.ifrTimePreviousPagesControl.Name = "ifrTimePreviousPagesControl";
+            this.ifrTimePreviousPagesControl.ReadOnly = true;
             this.ifrTimePreviousPagesControl.Size = new System.Drawing.Size(77, 20);
             this.ifrTimePreviousPagesControl.TabIndex = 78;
             this.ifrTimePreviousPagesControl.Value = null;

@@ -99,8 +99,8 @@ namespace UserInterface.JAA_BAZL_Logbook
 			{ 
 				// A value that is not in the data source is added to it temporarily, so it can
 				// still be selected and shown. Only one such extra item is kept; it is removed
-				// again on the next assignment.
-				if (value != null && this.comboBox.DataSource != null)
+				// again on the next assignment, null included.
+				if (this.comboBox.DataSource != null)
 				{
 					IList list = this.comboBox.DataSource as IList;
 					bool listChangedForValue = false;
@@ -114,7 +114,7 @@ namespace UserInterface.JAA_BAZL_Logbook
 						listChangedForValue = true;
 					}
 					
-					if (!list.Contains(value))
+					if (value != null && !list.Contains(value))
 					{
 						list.Add(value);
 						this._addedDisabledValue = value;
@@ -132,14 +132,8 @@ namespace UserInterface.JAA_BAZL_Logbook
 			
 				this.comboBox.SelectedItem = value;
                 
+				// UpdateValue also notifies the ValueChanged listeners.
 				this.UpdateValue();
-
-                // The ValueChanged event fires here and again inside UpdateValue, so each
-                // assignment notifies listeners twice.
-                if (this._valueChanged != null)
-                {
-                    this._valueChanged(this, new EventArgs());
-                }
             }
         }
 

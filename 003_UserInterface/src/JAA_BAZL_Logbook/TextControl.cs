@@ -72,7 +72,7 @@ namespace UserInterface.JAA_BAZL_Logbook
     }
 
 
-    [DefaultValue(HorizontalAlignment.Left)]
+    [DefaultValue(HorizontalAlignment.Right)]
     public HorizontalAlignment TextAlign
     {
       get { return this.textBox.TextAlign; }

@@ -99,6 +99,7 @@ namespace UserInterface.ObjectPanels
             // it closes.
             form.Initialize(((Button)sender).Tag as Logbook);
             form.ShowDialog(this.ParentForm);
+            form.Dispose();
         }
 
         public void AssignStatusLabel(ToolStripStatusLabel statusLabel)

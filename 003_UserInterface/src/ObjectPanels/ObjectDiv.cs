@@ -204,7 +204,7 @@ namespace UserInterface.ObjectPanels
         internal bool SaveObject()
         {
             // Rejects the save before touching the object; the false result makes
-            // CheckForObjectSave cancel the pending action.
+            // CheckForObjectSave cancel the pending action, as a failed save does.
             if (!IsValid)
             {
                 MessageBox.Show(this, "Please correct the data before saving it", "Incorrect or Missing Data", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -234,11 +234,13 @@ namespace UserInterface.ObjectPanels
                     message = string.Format("'{0}' saved", _businessObject.Name);
                 // Signal the save operation is over
                 OnObjectOperationCompleted(new StateChangedEventArgs(StateChangedEventArgs.States.ObjectSaved, success, message));
-                // Returns to view mode even when the save failed.
+                // A failed save stays in edit mode, so the edits are kept and the caller stops.
+                if (!success)
+                    return false;
                 Mode = Modes.View;
             }
-            // True also when there is no object or when the save itself failed, so only invalid
-            // data stops the caller; the failure reaches listeners through the completion event.
+            // True also when there is no object, so only invalid data or a failed save stops the
+            // caller.
             return true;
         }
         /// <summary>

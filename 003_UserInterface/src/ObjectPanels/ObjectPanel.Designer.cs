@@ -384,6 +384,7 @@ namespace UserInterface.ObjectPanels
             }
             this.objectTypeNameLabel.Text = name;
             this.objectPanelGroup.Controls.Clear();
+            _objectPanels.Clear();
             if (objectsToPrepare != null)
                 for (int i = 0; i < objectsToPrepare.Count; i++)
                 {
