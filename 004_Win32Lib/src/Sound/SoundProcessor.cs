@@ -17,7 +17,7 @@ namespace Win32Lib.Sound
         /// terminator.
         /// </summary>
         [DllImport("WinMM.dll")]
-		public static extern bool PlaySound(byte[] wfname, int fuSound);
+		public static extern bool PlaySound(byte[] wfname, IntPtr hMod, int fuSound);
 
         [DllImport("winmm.dll", SetLastError = true)]
         public static extern bool PlaySound(string pszSound, IntPtr hMod, SoundFlags sf);
@@ -28,14 +28,14 @@ namespace Win32Lib.Sound
             // The 256-byte array is replaced on the next line, so the name length is not capped at
             // 256.
             byte[] bytes = new byte[256];
-            bytes = Encoding.ASCII.GetBytes(wfname);
-            PlaySound(bytes, (int)flags);
+            bytes = Encoding.ASCII.GetBytes(wfname + "\0");
+            PlaySound(bytes, IntPtr.Zero, (int)flags);
         }
 
         public static void StopPlay()
         {
             // A null name with SND_PURGE stops sounds that are playing.
-            PlaySound(null, (int)SoundFlags.SND_PURGE);
+            PlaySound(null, IntPtr.Zero, (int)SoundFlags.SND_PURGE);
         }
     }
 }
